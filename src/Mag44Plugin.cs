@@ -6,6 +6,9 @@ namespace quariza.Mag44 {
 
     [BepInPlugin("quariza.44_MAG", "44_MAG", "1.1")]
     public partial class Mag44Plugin : BaseUnityPlugin {
+        public static new BepInEx.Logging.ManualLogSource Logger;
+        public static string BasePath;
+
         public Mag44Plugin() {}
 
         private void Awake() {
