@@ -19,7 +19,7 @@ namespace quariza.Mag44 {
         private void LoadAssets() {
             Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "quariza.44_MAG");
             // Assets are loaded from the folder that holds this plugin's DLL.
-            global::OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "quariza.44_MAG", "", "", "44_mag", "");
+            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "quariza.44_MAG", "", "", "44_mag", "");
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace quariza.Mag44 {
         /// from it.
         /// </summary>
         static Mag44Plugin() {
-            BasePath = Path.GetDirectoryName(global::System.Reflection.Assembly.GetExecutingAssembly().Location);
+            BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         }
     }
 }
